@@ -29,7 +29,7 @@ while (!Application.quitting && (line = Console.ReadLine()) != null) {
     Input.axes.Clear();
     foreach (string item in line.Split(',')) {
         string[] axis = item.Split('=');
-        if (axis.Length == 2) Input.axes[axis[0]] = float.Parse(axis[1]);
+        if (axis.Length == 2) Input.axes[axis[0]] = float.Parse(axis[1], System.Globalization.CultureInfo.InvariantCulture);
         else if (item == "key") Input.anyKeyDown = true;
         else Call(item);
     }

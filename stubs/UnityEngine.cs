@@ -40,7 +40,7 @@ public record struct Quaternion(N.Quaternion value) {
 }
 public static class Mathf {
     public static float PingPong(float t, float length) => length - MathF.Abs(t - MathF.Floor(t / (length * 2)) * length * 2 - length);
-    public static float Clamp(float value, float min, float max) => MathF.Max(min, MathF.Min(value, max));
+    public static float Clamp(float value, float min, float max) => Math.Clamp(value, min, max);
 }
 public static class Input {
     public static bool anyKeyDown;
