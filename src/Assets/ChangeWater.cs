@@ -7,9 +7,7 @@ public class ChangeWater : UnityEngine.MonoBehaviour {
     public void Update() {
         if (UnityEngine.Input.anyKeyDown) {
             if (currentIndex < waters.Length - 1) currentIndex++; else currentIndex = 0;
-            int i = 0;
-            UnityEngine.GameObject[] all = waters;
-            for (int count = all.Length; i < count; i++) all[i].SetActiveRecursively(false);
+            foreach (UnityEngine.GameObject water in waters) water.SetActiveRecursively(false);
             waters[currentIndex].SetActiveRecursively(true);
         }
     }
